@@ -6,6 +6,14 @@ namespace FIFTHMVC.Models
     [MetadataType(typeof(Metadata))]
     public partial class tblMETADataField
     {
+        public string SysId { get; set; }
+        public string Title { get; set; }
+        public string Description { get; set; }
+        public bool isActive { get; set; }
+        public string CreatedQuoteSysId { get; set; }
+        public System.Nullable<System.DateTime> CreatedDateTime { get; set; }
+        public string LastModifiedQuoteSysId { get; set; }
+        public System.Nullable<System.DateTime> LastModifiedDateTime { get; set; }
 
         /// <summary>
         /// Only the property names and attributes matter here; the string types don't have to match

@@ -7,15 +7,11 @@ using System.Web;
 using System.Web.Mvc;
 
 using System.Web.Security;
-using Microsoft.AspNet.Identity;
-using Microsoft.AspNet.Identity.EntityFramework;
-using Microsoft.AspNet.Identity.Owin;
-using Microsoft.Owin.Security;
 
 namespace FIFTHMVC.Areas.Workspaces.Controllers
 {
     [Authorize]
-    public class SearchController : Controller
+    public partial class SearchController : Controller
     {
         public ActionResult Index()
         {

@@ -1,0 +1,78 @@
+// Stand-in for SQL Server, which is not on this machine: the site's EF6 contexts run on SQLite
+// (System.Data.SQLite.EF6). This file is compiled into the FIFTHMVC assembly so that EF6 finds the
+// DbConfiguration below and System.Data.SQLite registers the STR function. It mends the three
+// places where SQLite meets the queries differently from SQL Server.
+using System;
+using System.Data.Common;
+using System.Data.Entity;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Infrastructure;
+using System.Data.Entity.Infrastructure.Interception;
+using System.Data.SQLite;
+using System.Globalization;
+
+namespace FIFTHMVC.SqlServer
+{
+    public class SqlServerStandInConfiguration : DbConfiguration
+    {
+        public SqlServerStandInConfiguration()
+        {
+            SetProviderFactoryResolver(new ProviderFactoryResolver());
+            AddInterceptor(new OuterApplyInterceptor());
+        }
+    }
+
+    /// <summary>
+    /// The netstandard SQLiteConnection hands EF no ProviderFactory of its own.
+    /// </summary>
+    public class ProviderFactoryResolver : IDbProviderFactoryResolver
+    {
+        public DbProviderFactory ResolveProviderFactory(DbConnection connection)
+        {
+            return connection is SQLiteConnection ? SQLiteFactory.Instance : DbProviderFactories.GetFactory(connection);
+        }
+    }
+
+    /// <summary>
+    /// set.FirstOrDefault(pred).Member inside a projection becomes OUTER APPLY, which SQLite does not
+    /// run; the same value as set.Where(pred).Select(m => m.Member).FirstOrDefault() it does.
+    /// </summary>
+    public class OuterApplyInterceptor : IDbCommandTreeInterceptor
+    {
+        public void TreeCreated(DbCommandTreeInterceptionContext interceptionContext)
+        {
+            var query = interceptionContext.Result as DbQueryCommandTree;
+            if (query == null || query.DataSpace != DataSpace.CSpace) return;
+            var rewritten = query.Query.Accept(new ElementMemberRewriter());
+            interceptionContext.Result = new DbQueryCommandTree(query.MetadataWorkspace, query.DataSpace, rewritten, true, query.UseDatabaseNullSemantics);
+        }
+    }
+
+    public class ElementMemberRewriter : DefaultExpressionVisitor
+    {
+        public override DbExpression Visit(DbPropertyExpression expression)
+        {
+            var element = expression.Instance as DbElementExpression;
+            var limit = element == null ? null : element.Argument as DbLimitExpression;
+            if (limit == null) return base.Visit(expression);
+            var binding = VisitExpression(limit.Argument).Bind();
+            return binding.Project(binding.Variable.Property(expression.Property.Name)).Limit(VisitExpression(limit.Limit)).Element();
+        }
+    }
+
+    /// <summary>
+    /// SQL Server's STR(number): rounded to a whole number, right-aligned in 10 characters.
+    /// </summary>
+    [SQLiteFunction(Name = "STR", Arguments = 1, FuncType = FunctionType.Scalar)]
+    public class StrFunction : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] == null || args[0] is DBNull) return null;
+            var number = Math.Round(Convert.ToDecimal(args[0], CultureInfo.InvariantCulture), MidpointRounding.AwayFromZero);
+            return number.ToString("0", CultureInfo.InvariantCulture).PadLeft(10);
+        }
+    }
+}
