@@ -9,9 +9,9 @@ namespace FIFTHMVC.Tests
         [Fact]
         public void ReportRequestNamesTheReportAndHandsOnTheOtherValues()
         {
-            System.Web.HttpContext.Current = null;
+            TestSite.ResetDatabase();
             var page = new ReportBasePage();
-            TestSite.Request("ReportName=Daily&Region=North");
+            System.Web.HttpContext.Current = TestSite.Request("ReportName=Daily&Region=North");
             var data = page.ReportDataObj;
             Assert.Equal("Daily", data.ReportName);
             var parameter = Assert.Single(data.DataParameters);

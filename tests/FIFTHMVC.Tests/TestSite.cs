@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
 using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
@@ -22,12 +23,20 @@ namespace FIFTHMVC.Tests
         {
             var root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "src", "App_Data", "schema.sql"))) root = Path.GetDirectoryName(root);
+            // Outside a web server, Mono reads settings through HttpContext.Current from its machine
+            // files only (and needs an application path for that): the tests read the site's
+            // Web.config as their own while it is null.
+            AppDomain.CurrentDomain.SetData(".appPath", Path.Combine(root, "src") + Path.DirectorySeparatorChar);
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            HttpContext.Current = null;
             var dir = Path.Combine(Path.GetTempPath(), "fifthmvc-tests");
             Directory.CreateDirectory(dir);
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
             var file = Path.Combine(dir, "FIFTHMVC.db");
             File.Delete(file);
             Execute(File.ReadAllText(Path.Combine(root, "src", "App_Data", "schema.sql")) + File.ReadAllText(Path.Combine(root, "stubs", "SqlServer", "seed.sql")));
+            // EF reads its connection strings and providers once, at its first query.
+            new Models.JALVIVIKEntities().SC03_User.Any();
         }
 
         public static void Execute(string sql)
@@ -46,13 +55,13 @@ namespace FIFTHMVC.Tests
         {
             var context = new HttpContext(new HttpRequest("", "http://localhost/", query), new HttpResponse(new StringWriter()));
             if (userName != null) context.User = new GenericPrincipal(new GenericIdentity(userName), new string[0]);
-            HttpContext.Current = context;
             return context;
         }
 
         public static T Join<T>(T controller, string userName = null) where T : Controller
         {
             controller.ControllerContext = new ControllerContext(new HttpContextWrapper(Request("", userName)), new RouteData(), controller);
+            controller.Url = new UrlHelper(controller.ControllerContext.RequestContext);
             return controller;
         }
 
