@@ -1,7 +1,8 @@
 // Stand-in for SQL Server, which is not on this machine: the site's EF6 contexts run on SQLite
 // (System.Data.SQLite.EF6). This file is compiled into the FIFTHMVC assembly so that EF6 finds the
 // DbConfiguration below and System.Data.SQLite registers the STR function. It mends the three
-// places where SQLite meets the queries differently from SQL Server.
+// places where SQLite meets the queries differently from SQL Server, and flattens the nested
+// sub-selects that EF writes for a projection, which SQLite's parser has too small a stack for.
 using System;
 using System.Data.Common;
 using System.Data.Entity;
@@ -10,8 +11,10 @@ using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Infrastructure.Interception;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Globalization;
+using System.Linq;
 
 namespace FIFTHMVC.SqlServer
 {
@@ -44,8 +47,10 @@ namespace FIFTHMVC.SqlServer
         public void TreeCreated(DbCommandTreeInterceptionContext interceptionContext)
         {
             var query = interceptionContext.Result as DbQueryCommandTree;
-            if (query == null || query.DataSpace != DataSpace.CSpace) return;
-            var rewritten = query.Query.Accept(new ElementMemberRewriter());
+            if (query == null) return;
+            var rewritten = query.DataSpace == DataSpace.CSpace
+                ? query.Query.Accept(new ElementMemberRewriter())
+                : query.Query.Accept(new ProjectionMerger());
             interceptionContext.Result = new DbQueryCommandTree(query.MetadataWorkspace, query.DataSpace, rewritten, true, query.UseDatabaseNullSemantics);
         }
     }
@@ -59,6 +64,57 @@ namespace FIFTHMVC.SqlServer
             if (limit == null) return base.Visit(expression);
             var binding = VisitExpression(limit.Argument).Bind();
             return binding.Project(binding.Variable.Property(expression.Property.Name)).Limit(VisitExpression(limit.Limit)).Element();
+        }
+    }
+
+    /// <summary>
+    /// EF writes one nested sub-select for each correlated column of a projection; beyond about
+    /// fifteen SQLite's parser stack overflows. On the store tree, a projection over a projection
+    /// takes the inner one's columns in place of its references to them.
+    /// </summary>
+    public class ProjectionMerger : DefaultExpressionVisitor
+    {
+        public override DbExpression Visit(DbProjectExpression expression)
+        {
+            var outer = (DbProjectExpression)base.Visit(expression);
+            var inner = outer.Input.Expression as DbProjectExpression;
+            var row = inner == null ? null : inner.Projection as DbNewInstanceExpression;
+            if (row == null || !(row.ResultType.EdmType is RowType)) return outer;
+            var columns = ((RowType)row.ResultType.EdmType).Properties.Select((p, i) => new { p.Name, Value = row.Arguments[i] }).ToDictionary(c => c.Name, c => c.Value);
+            var substitution = new ColumnSubstitution(outer.Input.VariableName, columns);
+            var projection = substitution.VisitExpression(outer.Projection);
+            return substitution.WholeRowUsed ? outer : inner.Input.Project(projection);
+        }
+    }
+
+    public class ColumnSubstitution : DefaultExpressionVisitor
+    {
+        private readonly string variableName;
+        private readonly Dictionary<string, DbExpression> columns;
+
+        public ColumnSubstitution(string variableName, Dictionary<string, DbExpression> columns)
+        {
+            this.variableName = variableName;
+            this.columns = columns;
+        }
+
+        public bool WholeRowUsed { get; private set; }
+
+        public new DbExpression VisitExpression(DbExpression expression)
+        {
+            return base.VisitExpression(expression);
+        }
+
+        public override DbExpression Visit(DbPropertyExpression expression)
+        {
+            var variable = expression.Instance as DbVariableReferenceExpression;
+            return variable != null && variable.VariableName == variableName ? columns[expression.Property.Name] : base.Visit(expression);
+        }
+
+        public override DbExpression Visit(DbVariableReferenceExpression expression)
+        {
+            if (expression.VariableName == variableName) WholeRowUsed = true;
+            return expression;
         }
     }
 

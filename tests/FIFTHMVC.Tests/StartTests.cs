@@ -17,13 +17,12 @@ namespace FIFTHMVC.Tests
         public void RightPasswordSignsInUnderTheUserNameAndReturns()
         {
             var controller = TestSite.Join(new AccountController());
-            HttpContext.Current = TestSite.Request();
-            var result = Assert.IsType<RedirectResult>(controller.Login("somchai", "somchai123", "/workspaces/Search"));
+            var result = Assert.IsType<RedirectResult>(TestSite.InRequest(controller, () => controller.Login("somchai", "somchai123", "/workspaces/Search")));
             Assert.Equal("/workspaces/Search", result.Url);
             var cookie = HttpContext.Current.Response.Cookies[FormsAuthentication.FormsCookieName];
             Assert.Equal("somchai", FormsAuthentication.Decrypt(cookie.Value).Name);
             // A return address on another site is not followed.
-            Assert.Equal("~/workspaces", Assert.IsType<RedirectResult>(controller.Login("somchai", "somchai123", "http://example.com/")).Url);
+            Assert.Equal("~/workspaces", Assert.IsType<RedirectResult>(TestSite.InRequest(controller, () => controller.Login("somchai", "somchai123", "http://example.com/"))).Url);
         }
 
         [Theory]

@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Reflection;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
@@ -19,16 +21,17 @@ namespace FIFTHMVC.Tests
     /// </summary>
     public static class TestSite
     {
+        // Once a part of System.Web starts, Mono reads every setting through its web configuration,
+        // which outside a web server holds its machine files only: each test starts again on the
+        // tests' own configuration, the site's Web.config.
+        private static readonly object ownConfiguration = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
         public static void ResetDatabase()
         {
             var root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "src", "App_Data", "schema.sql"))) root = Path.GetDirectoryName(root);
-            // Outside a web server, Mono reads settings through HttpContext.Current from its machine
-            // files only (and needs an application path for that): the tests read the site's
-            // Web.config as their own while it is null.
-            AppDomain.CurrentDomain.SetData(".appPath", Path.Combine(root, "src") + Path.DirectorySeparatorChar);
-            AppDomain.CurrentDomain.SetData(".appVPath", "/");
             HttpContext.Current = null;
+            typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new[] { ownConfiguration });
             var dir = Path.Combine(Path.GetTempPath(), "fifthmvc-tests");
             Directory.CreateDirectory(dir);
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
@@ -58,10 +61,29 @@ namespace FIFTHMVC.Tests
             return context;
         }
 
+        /// <summary>Runs the action in a current request with routes, as Forms authentication and Url need.</summary>
+        public static TResult InRequest<TResult>(Controller controller, Func<TResult> action)
+        {
+            // Mono's web configuration needs an application path, and gives Forms authentication its
+            // defaults.
+            AppDomain.CurrentDomain.SetData(".appPath", AppDomain.CurrentDomain.BaseDirectory);
+            AppDomain.CurrentDomain.SetData(".appVPath", "/");
+            HttpContext.Current = Request();
+            try
+            {
+                controller.Url = new UrlHelper(controller.ControllerContext.RequestContext);
+                return action();
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.SetData(".appPath", null);
+                AppDomain.CurrentDomain.SetData(".appVPath", null);
+            }
+        }
+
         public static T Join<T>(T controller, string userName = null) where T : Controller
         {
             controller.ControllerContext = new ControllerContext(new HttpContextWrapper(Request("", userName)), new RouteData(), controller);
-            controller.Url = new UrlHelper(controller.ControllerContext.RequestContext);
             return controller;
         }
 
