@@ -44,6 +44,11 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             try
             {
+                JALVIVIKEntities jalvivik = new JALVIVIKEntities();
+                NT01_News data = new NT01_News { NT01_NewsID = Guid.NewGuid().ToString() };
+                UpdateModel(data, collection);
+                jalvivik.NT01_News.Add(data);
+                jalvivik.SaveChanges();
                 return RedirectToAction("Index");
             }
             catch
@@ -79,10 +84,14 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         // POST: /Workspaces/News/Edit/5
         //
         [HttpPost]
-        public ActionResult Edit(int id, FormCollection collection)
+        public ActionResult Edit(string id, FormCollection collection)
         {
             try
             {
+                JALVIVIKEntities jalvivik = new JALVIVIKEntities();
+                NT01_News data = jalvivik.NT01_News.First(m => m.NT01_NewsID == id);
+                UpdateModel(data, collection);
+                jalvivik.SaveChanges();
                 return RedirectToAction("Index");
             }
             catch
@@ -94,19 +103,23 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         //
         // GET: /Workspaces/News/Delete/5
         //
-        public ActionResult Delete(int id)
+        public ActionResult Delete(string id)
         {
-            return View();
+            JALVIVIKEntities jalvivik = new JALVIVIKEntities();
+            return View(jalvivik.NT01_News.FirstOrDefault(m => m.NT01_NewsID == id));
         }
 
         //
         // POST: /Workspaces/News/Delete/5
         //
         [HttpPost]
-        public ActionResult Delete(int id, FormCollection collection)
+        public ActionResult Delete(string id, FormCollection collection)
         {
             try
             {
+                JALVIVIKEntities jalvivik = new JALVIVIKEntities();
+                jalvivik.NT01_News.Remove(jalvivik.NT01_News.First(m => m.NT01_NewsID == id));
+                jalvivik.SaveChanges();
                 return RedirectToAction("Index");
             }
             catch
@@ -191,11 +204,8 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         [HttpPost]
         public ActionResult Publish(PublishNews modelPublishNews, FormCollection formCollection)
         {
-            JALVIVIKEntities jalvivik = new JALVIVIKEntities();
-            // The posted form is only used to find the news item again, and the approval view is
-            // shown with the stored record. A missing id passes null to the view.
-            var data = jalvivik.NT01_News.FirstOrDefault(m => m.NT01_NewsID == modelPublishNews.NewsID);
-            return View("ApprovalPublish", data);
+            // The posted form names the news item; its approval screen follows.
+            return RedirectToAction("ApprovalPublish", new { id = modelPublishNews.NewsID });
         }
 
         public ActionResult ApprovalPublish(string id)
