@@ -18,10 +18,8 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
             return View();
         }
 
-        public ActionResult Create(string id,string MediaID)
+        private SelectList DataFieldList()
         {
-
-
             var entitiesFifths = new FIFTHDBEntities();
 
             // Only active data fields are offered, ordered by title; inactive fields stay in the
@@ -30,7 +28,12 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
             var lstSelectList = dataFields.Select(m => new { DataFieldId = m.SysId, m.Title }).ToList();
 
-            ViewData["modelDataField"] = new SelectList(lstSelectList, "DataFieldId", "Title");
+            return new SelectList(lstSelectList, "DataFieldId", "Title");
+        }
+
+        public ActionResult Create(string id,string MediaID)
+        {
+            ViewData["modelDataField"] = DataFieldList();
 
 
             var modelCreate = new CreateNewsMetadata();
@@ -45,6 +48,8 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         [HttpPost]
         public ActionResult Create(CreateNewsMetadata model, FormCollection collection)
         {
+            // The form comes back with its list when the tag is not stored.
+            ViewData["modelDataField"] = DataFieldList();
             try
             {
 
@@ -115,11 +120,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             var entitiesFiths = new FIFTHDBEntities();
 
-            var dataFields = entitiesFiths.tblMETADataFields.Where(m => m.isActive == true).OrderBy(m => m.Title);
-
-            var lstSelectList = dataFields.Select(m => new { DataFieldId = m.SysId, m.Title }).ToList();
-
-            ViewData["modelDataField"] = new SelectList(lstSelectList, "DataFieldId", "Title");
+            ViewData["modelDataField"] = DataFieldList();
 
             var metadata = entitiesFiths.tblMETAMappings.FirstOrDefault(m => m.SysId == id && m.NewsId == NewsID && m.MediaId == MediaID);
             return View(metadata);
