@@ -1,7 +1,8 @@
 // Stand-in for SQL Server, which is not on this machine: the site's EF6 contexts run on SQLite
 // (System.Data.SQLite.EF6). This file is compiled into the FIFTHMVC assembly so that EF6 finds the
 // DbConfiguration below and System.Data.SQLite registers the STR function. It mends the three
-// places where SQLite meets the queries differently from SQL Server, and flattens the nested
+// places where SQLite meets the queries differently from SQL Server, gives the CHARINDEX that EF
+// writes for Contains SQL Server's results for Thai text too, and flattens the nested
 // sub-selects that EF writes for a projection, which SQLite's parser has too small a stack for.
 using System;
 using System.Data.Common;
@@ -129,6 +130,22 @@ namespace FIFTHMVC.SqlServer
             if (args[0] == null || args[0] is DBNull) return null;
             var number = Math.Round(Convert.ToDecimal(args[0], CultureInfo.InvariantCulture), MidpointRounding.AwayFromZero);
             return number.ToString("0", CultureInfo.InvariantCulture).PadLeft(10);
+        }
+    }
+
+    /// <summary>
+    /// SQL Server's CHARINDEX(find, text), which EF writes for Contains: the position of find in text
+    /// from 1, 0 where it is absent, without regard to case as under SQL Server's usual collation.
+    /// The native library's own CHARINDEX finds any Thai letter in any Thai text.
+    /// </summary>
+    [SQLiteFunction(Name = "CHARINDEX", Arguments = 2, FuncType = FunctionType.Scalar)]
+    public class CharIndexFunction : SQLiteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] == null || args[0] is DBNull || args[1] == null || args[1] is DBNull) return null;
+            var find = Convert.ToString(args[0], CultureInfo.InvariantCulture);
+            return Convert.ToString(args[1], CultureInfo.InvariantCulture).IndexOf(find, StringComparison.OrdinalIgnoreCase) + 1;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             //เลือกรูป sort เมื่อ user click เรียงตาม เรียงตามเดิม
                 ViewBag.CurrentSort = sortOrder;
-                ViewBag.NameSortParm = String.IsNullOrEmpty(sortOrder) ? "name_desc" : "";
+                ViewBag.NameSortParm = String.IsNullOrEmpty(sortOrder) ? "title_desc" : "";
                 ViewBag.DateSortParm = sortOrder == "Date" ? "date_desc" : "Date";
                 //จัดการเรื่องหน้าให้หาย
                 if (searchString != null)
