@@ -1,6 +1,5 @@
 // Stand-in for the PagedList package (not served here): one page of a sequence with the paging
 // figures that the controllers and views of FIFTHMVC read.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,9 +8,7 @@ namespace PagedList
     public interface IPagedList<out T> : IEnumerable<T>
     {
         int PageNumber { get; }
-        int PageSize { get; }
         int PageCount { get; }
-        int TotalItemCount { get; }
         bool HasPreviousPage { get; }
         bool HasNextPage { get; }
     }
@@ -20,21 +17,15 @@ namespace PagedList
     {
         public PagedList(IEnumerable<T> superset, int pageNumber, int pageSize)
         {
-            if (pageNumber < 1) throw new ArgumentOutOfRangeException("pageNumber");
-            if (pageSize < 1) throw new ArgumentOutOfRangeException("pageSize");
             // AsQueryable keeps an EF query a query, so only the page's rows are read.
-            var query = (superset ?? new T[0]).AsQueryable();
+            var query = superset.AsQueryable();
             PageNumber = pageNumber;
-            PageSize = pageSize;
-            TotalItemCount = query.Count();
-            PageCount = (TotalItemCount + pageSize - 1) / pageSize;
+            PageCount = (query.Count() + pageSize - 1) / pageSize;
             AddRange(query.Skip((pageNumber - 1) * pageSize).Take(pageSize).ToList());
         }
 
         public int PageNumber { get; private set; }
-        public int PageSize { get; private set; }
         public int PageCount { get; private set; }
-        public int TotalItemCount { get; private set; }
         public bool HasPreviousPage { get { return PageNumber > 1; } }
         public bool HasNextPage { get { return PageNumber < PageCount; } }
     }
