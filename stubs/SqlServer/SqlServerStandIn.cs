@@ -83,7 +83,7 @@ namespace FIFTHMVC.SqlServer
             if (row == null || !(row.ResultType.EdmType is RowType)) return outer;
             var columns = ((RowType)row.ResultType.EdmType).Properties.Select((p, i) => new { p.Name, Value = row.Arguments[i] }).ToDictionary(c => c.Name, c => c.Value);
             var substitution = new ColumnSubstitution(outer.Input.VariableName, columns);
-            var projection = substitution.VisitExpression(outer.Projection);
+            var projection = outer.Projection.Accept(substitution);
             return substitution.WholeRowUsed ? outer : inner.Input.Project(projection);
         }
     }
@@ -100,11 +100,6 @@ namespace FIFTHMVC.SqlServer
         }
 
         public bool WholeRowUsed { get; private set; }
-
-        public new DbExpression VisitExpression(DbExpression expression)
-        {
-            return base.VisitExpression(expression);
-        }
 
         public override DbExpression Visit(DbPropertyExpression expression)
         {
