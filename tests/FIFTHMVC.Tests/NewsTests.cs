@@ -54,6 +54,20 @@ namespace FIFTHMVC.Tests
         }
 
         [Fact]
+        public void RefusedEditKeepsWhatWasTypedAndStoresNothing()
+        {
+            // The Edit view shows the form again when ModelState holds the posted title, "not found" otherwise.
+            var refused = (ViewResult)controller.Edit("INEWS0001", new FormCollection { { "NT01_NewsTitle", "หัวข้อใหม่" }, { "NT01_NewsDate", "notadate" } });
+            Assert.Null(refused.Model);
+            Assert.Equal("หัวข้อใหม่", refused.ViewData.ModelState["NT01_NewsTitle"].Value.AttemptedValue);
+            Assert.NotEmpty(refused.ViewData.ModelState["NT01_NewsDate"].Errors);
+            Assert.Equal("นายกฯ แถลงงบประมาณ", Stored("INEWS0001").NT01_NewsTitle);
+
+            var unknown = (ViewResult)TestSite.Join(new NewsController()).Edit("NOSUCH", new FormCollection { { "NT01_NewsTitle", "x" } });
+            Assert.False(unknown.ViewData.ModelState.ContainsKey("NT01_NewsTitle"));
+        }
+
+        [Fact]
         public void MediaListsHoldOnlyTheRowsOfTheirNewsItem()
         {
             var videos = (List<VW_ZALNEVIO03_Video>)((ViewResult)controller.pNewsFileVideo("INEWS0001", new FormCollection())).Model;
