@@ -24,9 +24,9 @@ namespace FIFTHMVC.Tests
         }
 
         // The form posts "" for each field left empty: that means "any".
-        private static IPagedList<PublishNewsSearchResult> Run(SearchAction action, string keyword = "", string type = "", bool video = false, bool thai = false, bool english = false, int page = 1)
+        private static IPagedList<PublishNewsSearchResult> Run(SearchAction action, string keyword = "", string type = "", string editor = "", bool video = false, bool thai = false, bool english = false, int page = 1)
         {
-            var result = (ViewResult)action(keyword, "", null, null, type, "", "", "", "", "", "", "", video, false, false, false, thai, english, new FormCollection(), page);
+            var result = (ViewResult)action(keyword, "", null, null, type, "", "", "", "", editor, "", "", video, false, false, false, thai, english, new FormCollection(), page);
             Assert.Equal("pNewsSearchResult", result.ViewName);
             return (IPagedList<PublishNewsSearchResult>)result.Model;
         }
@@ -72,6 +72,10 @@ namespace FIFTHMVC.Tests
             Assert.Equal("RAW0004", Run(controller.pNewsRaw, keyword: "report 4 from").Single().NewsID);
             Assert.Equal(6, Run(controller.pNewsRaw, english: true).Count(i => i.NewsTitle.StartsWith("Raw report")));
             Assert.DoesNotContain(Run(controller.pNewsRaw, thai: true), i => i.NewsTitle.StartsWith("Raw report"));
+            // Both language boxes let either language through; every raw item has editor 1.
+            Run(controller.pNewsRaw, thai: true, english: true);
+            Assert.Equal(12, (int)controller.ViewBag.ModelCount);
+            Assert.Empty(Run(controller.pNewsRaw, editor: "4"));
             var page2 = Run(controller.pNewsRaw, page: 2);
             Assert.Equal(10, (int)controller.ViewBag.Index);
             Assert.Equal(new[] { "RAW0011", "RAW0012" }, page2.Select(i => i.NewsID).OrderBy(i => i).ToArray());
@@ -82,6 +86,8 @@ namespace FIFTHMVC.Tests
         {
             Assert.Equal(new[] { "INEWS0001", "INEWS0002" }, Run(controller.pNewsWELSAREX).Select(i => i.NewsID).OrderBy(i => i).ToArray());
             Assert.Equal("INEWS0002", Run(controller.pNewsWELSAREX, keyword: "SET index").Single().NewsID);
+            Assert.Equal("INEWS0002", Run(controller.pNewsWELSAREX, editor: "4").Single().NewsID);
+            Assert.Equal(2, Run(controller.pNewsWELSAREX, thai: true, english: true).Count());
             var item = Run(controller.pNewsWELSAREX, keyword: "0001").Single();
             Assert.Equal("สมชาย ใจดี", item.Reporter);
             Assert.Equal("วิชัย เขียนดี", item.Rewriter);
@@ -95,6 +101,8 @@ namespace FIFTHMVC.Tests
             var items = Run(controller.pNewsBucket).OrderBy(i => i.NewsID).ToArray();
             Assert.Equal(new[] { "INEWS0001", "INEWS0002", "PUB0003" }, items.Select(i => i.NewsID).ToArray());
             Assert.Equal(new[] { "เว็บไซต์", "โมบาย", "เว็บไซต์" }, items.Select(i => i.Publish).ToArray());
+            Assert.Equal(new[] { "INEWS0001", "PUB0003" }, Run(controller.pNewsBucket, editor: "1").Select(i => i.NewsID).OrderBy(i => i).ToArray());
+            Assert.Equal(3, Run(controller.pNewsBucket, thai: true, english: true).Count());
         }
     }
 }

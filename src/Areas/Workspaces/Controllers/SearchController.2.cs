@@ -52,7 +52,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
             Int32 SC07_DepartmentId = (Department != "" ? Convert.ToInt32(Department) : 0);
 
             // Each filter is written as "matches OR filter is off", so the whole query stays a
-            // single SQL statement. The Editor ID is parsed but never used here.
+            // single SQL statement. With both language boxes ticked, either language matches.
             var output = from m in _jalvivik.NT01_News
                          where (
                             (m.NT01_FullText.Contains(Keyword) || Keyword == "") &&
@@ -60,11 +60,12 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                             ((m.NT02_TypeID == NT02_TypeID) || NT02_TypeID.Equals(0)) &&
                             ((m.NT03_SubTypeID ==NT03_SubTypeID) || NT03_SubTypeID.Equals(0)) &&
                             ((m.NT01_ReporterID == NT01_ReporterID) || NT01_ReporterID.Equals(0)) &&
+                            ((m.NT01_EditorID == NT01_EditorID) || NT01_EditorID.Equals(0)) &&
                             ((m.NT01_ReWriteID == NT01_ReWriteID) || NT01_ReWriteID.Equals(0)) &&
                             ((m.SC07_DepartmentId == SC07_DepartmentId) || SC07_DepartmentId.Equals(0)) &&
                             ((m.NT01_NewsDate >= NewsDateFrom || NewsDateFrom == null) && (m.NT01_NewsDate <= NewsDateTo  || NewsDateTo == null)) && 
-                            ((m.NT01_EngMode == "N" && chkLANGTH) || chkLANGTH == false) &&
-                            ((m.NT01_EngMode == "Y" && chkLANGEN) || chkLANGEN == false) &&
+                            ((m.NT01_EngMode == "N" && chkLANGTH) || chkLANGTH == false || (m.NT01_EngMode == "Y" && chkLANGEN)) &&
+                            ((m.NT01_EngMode == "Y" && chkLANGEN) || chkLANGEN == false || (m.NT01_EngMode == "N" && chkLANGTH)) &&
                             m.NT08_PubTypeID == null
                          )
                          select new PublishNewsSearchResult

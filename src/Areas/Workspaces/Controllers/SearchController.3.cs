@@ -60,14 +60,13 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
             // Every optional filter is written as "matches or unset", where unset means 0 for IDs,
             // "" for the keyword and null for dates, so one query serves every mix of criteria.
-            // Both language boxes checked leaves no row, because EngMode cannot be both "N" and
-            // "Y". Only rows with a publish type and an ID starting with "INEWS" are ever
-            // returned.
+            // Both language boxes checked lets either language through. Only rows with a publish
+            // type and an ID starting with "INEWS" are ever returned.
             var result = jalvivik.NT01_News
-                            .Where(m => (m.NT01_NewsTitle.Contains(Keyword) || m.NT01_NewsID.Contains(Keyword) || m.NT01_NewsDesc.Contains(Keyword) || Keyword == "") && ((m.NT05_PolicyID == NT05_PolicyID) || (NT05_PolicyID == 0)) && ((m.NT02_TypeID == NT02_TypeID) || (NT02_TypeID == 0)) && ((m.NT03_SubTypeID == NT03_SubTypeID) || (NT03_SubTypeID == 0)) && ((m.NT01_ReporterID == NT01_ReporterID) || (NT01_ReporterID == 0)) && ((m.NT01_ReWriteID == NT01_ReWriteID) || (NT01_ReWriteID == 0)) && ((m.SC07_DepartmentId == SC07_DepartmentId) || (SC07_DepartmentId == 0))
+                            .Where(m => (m.NT01_NewsTitle.Contains(Keyword) || m.NT01_NewsID.Contains(Keyword) || m.NT01_NewsDesc.Contains(Keyword) || Keyword == "") && ((m.NT05_PolicyID == NT05_PolicyID) || (NT05_PolicyID == 0)) && ((m.NT02_TypeID == NT02_TypeID) || (NT02_TypeID == 0)) && ((m.NT03_SubTypeID == NT03_SubTypeID) || (NT03_SubTypeID == 0)) && ((m.NT01_ReporterID == NT01_ReporterID) || (NT01_ReporterID == 0)) && ((m.NT01_EditorID == NT01_EditorID) || (NT01_EditorID == 0)) && ((m.NT01_ReWriteID == NT01_ReWriteID) || (NT01_ReWriteID == 0)) && ((m.SC07_DepartmentId == SC07_DepartmentId) || (SC07_DepartmentId == 0))
                                     && ((m.NT01_NewsDate >= NewsDateFrom || NewsDateFrom == null) && (m.NT01_NewsDate <= NewsDateTo || NewsDateTo == null))
-                                    && ((m.NT01_EngMode == "N" &&  chkLANGTH == true) || chkLANGTH == false ) 
-                                    && ((m.NT01_EngMode == "Y" &&  chkLANGEN == true) || chkLANGEN == false ) 
+                                    && ((m.NT01_EngMode == "N" &&  chkLANGTH == true) || chkLANGTH == false || (m.NT01_EngMode == "Y" && chkLANGEN == true)) 
+                                    && ((m.NT01_EngMode == "Y" &&  chkLANGEN == true) || chkLANGEN == false || (m.NT01_EngMode == "N" && chkLANGTH == true)) 
                                     && m.NT08_PubTypeID != null 
                                     && m.NT01_NewsID.StartsWith("INEWS"))
                             .Select(m => new PublishNewsSearchResult

@@ -19,8 +19,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             //รายการหลัก
             var _jalvivik = new JALVIVIKEntities();
-            // Editor is parsed but plays no part in the filter; Source and ApprovedStatus are not
-            // read.
+            // Source and ApprovedStatus are not read.
             int NT02_TypeID, NT03_SubTypeID, NT05_PolicyID, NT01_ReporterID, NT01_EditorID, NT01_ReWriteID, SC07_DepartmentId;
 
             // An empty string means "any"; a non-numeric value makes Convert.ToInt32 throw, and a
@@ -35,17 +34,18 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
             // Each filter uses 0, an empty string, null or false to mean "no filter", so an empty
             // form returns every news item that has a publish type, up to 100. Ticking both
-            // language boxes requires EngMode to be both "N" and "Y", which matches nothing.
+            // language boxes lets either language through.
             var newsList = _jalvivik.NT01_News.Where(m => (((m.NT01_FullText.Contains(Keyword) || Keyword == "") && (m.NT05_PolicyID == NT05_PolicyID || NT05_PolicyID == 0)) &&
                 (m.NT02_TypeID == NT02_TypeID || NT02_TypeID == 0) &&
                 (m.NT03_SubTypeID == NT03_SubTypeID || NT03_SubTypeID == 0) &&
                 (m.NT01_ReporterID == NT01_ReporterID || NT01_ReporterID == 0) &&
+                (m.NT01_EditorID == NT01_EditorID || NT01_EditorID == 0) &&
                 (m.NT01_ReWriteID == NT01_ReWriteID || NT01_ReWriteID == 0) &&
                 (m.SC07_DepartmentId == SC07_DepartmentId || SC07_DepartmentId == 0) &&
                 (m.NT01_NewsDate >= NewsDateFrom || NewsDateFrom == null) &&
                 (m.NT01_NewsDate <= NewsDateTo || NewsDateTo == null) &&
-                ((m.NT01_EngMode == "N" && chkLANGTH == true) || chkLANGTH == false) &&
-                ((m.NT01_EngMode == "Y" && chkLANGEN == true) || chkLANGEN == false) &&
+                ((m.NT01_EngMode == "N" && chkLANGTH == true) || chkLANGTH == false || (m.NT01_EngMode == "Y" && chkLANGEN == true)) &&
+                ((m.NT01_EngMode == "Y" && chkLANGEN == true) || chkLANGEN == false || (m.NT01_EngMode == "N" && chkLANGTH == true)) &&
                 m.NT08_PubTypeID != null)).Select(m => new PublishNewsSearchResult
             {
                 NewsID = m.NT01_NewsID,
