@@ -137,6 +137,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                     Console.WriteLine("Inner Exception");
                     Console.WriteLine(exp.InnerException.StackTrace + exp.InnerException.Message);
                 }
+                ModelState.AddModelError("", "บันทึกข้อมูลไม่สำเร็จ");
                 return View(model);
 
             }
@@ -189,6 +190,7 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                     Console.WriteLine("Inner Exception");
                     Console.WriteLine(exp.InnerException.StackTrace + exp.InnerException.Message);
                 }
+                ModelState.AddModelError("", "บันทึกข้อมูลไม่สำเร็จ");
                 return View(model);
             }
         }

@@ -108,8 +108,8 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                     Console.WriteLine("Inner Exception");
                     Console.WriteLine(ex.InnerException.StackTrace + ex.InnerException.Message);
                 }
-                // Any failure shows the form again with no error message; details go only to the
-                // console.
+                // Any failure shows the form again with a message; details go only to the console.
+                ModelState.AddModelError("", "บันทึกข้อมูลไม่สำเร็จ");
                 return View(model);
             }
          
