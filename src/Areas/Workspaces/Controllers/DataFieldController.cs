@@ -35,30 +35,32 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                 }
             //เก็บ selected value
             ViewBag.CurrentFilter = searchString;
-            FIFTHDBEntities db = new FIFTHDBEntities();
-             var qry =from m in db.tblMETADataFields select m;
-             if (!String.IsNullOrEmpty(searchString))
-             {
- 
-                  qry =   qry.Where(s => s.Title.ToUpper().Contains(searchString.ToUpper()));
-             }
-             {
-                 switch (sortOrder)
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                 var qry =from m in db.tblMETADataFields select m;
+                 if (!String.IsNullOrEmpty(searchString))
                  {
-                     case "title_desc":
-                         qry = qry.OrderByDescending(s => s.Title);
-                         break;
-                     default:
-                         qry = qry.OrderBy(s => s.Title);
  
- 
-                         break;
+                      qry =   qry.Where(s => s.Title.ToUpper().Contains(searchString.ToUpper()));
                  }
-             }
-             int pageSize = 3;
-             int pageNumber = (page ?? 1);
+                 {
+                     switch (sortOrder)
+                     {
+                         case "title_desc":
+                             qry = qry.OrderByDescending(s => s.Title);
+                             break;
+                         default:
+                             qry = qry.OrderBy(s => s.Title);
+ 
+ 
+                             break;
+                     }
+                 }
+                 int pageSize = 3;
+                 int pageNumber = (page ?? 1);
            
-            return View(qry.ToPagedList(pageNumber, pageSize));
+                return View(qry.ToPagedList(pageNumber, pageSize));
+            }
         }
        
      
@@ -70,22 +72,26 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         public ActionResult Search(string searchString, FormCollection collection)
         {
  
-            FIFTHDBEntities db = new FIFTHDBEntities();
-            var lst = db.tblMETADataFields.Where(m => m.Title.Contains(searchString) || searchString == "").ToList();
-            ViewBag.ModelCount = lst.Count();
-            ViewBag.Target = "divdatafieldresult";
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                var lst = db.tblMETADataFields.Where(m => m.Title.Contains(searchString) || searchString == "").ToList();
+                ViewBag.ModelCount = lst.Count();
+                ViewBag.Target = "divdatafieldresult";
             
-            ViewBag.TargetAction = "search";
-            return View("pdatafield", lst.ToPagedList(1, pageSize));
+                ViewBag.TargetAction = "search";
+                return View("pdatafield", lst.ToPagedList(1, pageSize));
+            }
         }
 
         //
         // GET: /Workspace/DataField/Details/5
         public ActionResult Details(string Id)
         {
-            FIFTHDBEntities db = new FIFTHDBEntities();
-            tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == Id);
-            return View(dataField);
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == Id);
+                return View(dataField);
+            }
         }
 
         //
@@ -110,24 +116,26 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             try
             {
-                FIFTHDBEntities db = new FIFTHDBEntities();
-                JALVIVIKEntities jalvivikEntity=new JALVIVIKEntities();
-                SC03_User userProfile = jalvivikEntity.SC03_User.FirstOrDefault(m => m.SC03_UserName.ToLower() == User.Identity.Name.ToLower());
-                model.SysId = Guid.NewGuid().ToString();
-                model.CreatedDateTime = DateTime.Now;
-                model.CreatedQuoteSysId = userProfile.SC03_UserId.ToString();
-                model.LastModifiedDateTime = DateTime.Now;
-                model.LastModifiedQuoteSysId = userProfile.SC03_UserId.ToString();
-
-                if (ModelState.IsValid)
+                using (FIFTHDBEntities db = new FIFTHDBEntities())
+                using (JALVIVIKEntities jalvivikEntity=new JALVIVIKEntities())
                 {
-                    db.tblMETADataFields.Add(model);
-                    db.SaveChanges();
-                    return RedirectToAction("index");
-                }
-                else
-                    return View(model);
+                    SC03_User userProfile = jalvivikEntity.SC03_User.FirstOrDefault(m => m.SC03_UserName.ToLower() == User.Identity.Name.ToLower());
+                    model.SysId = Guid.NewGuid().ToString();
+                    model.CreatedDateTime = DateTime.Now;
+                    model.CreatedQuoteSysId = userProfile.SC03_UserId.ToString();
+                    model.LastModifiedDateTime = DateTime.Now;
+                    model.LastModifiedQuoteSysId = userProfile.SC03_UserId.ToString();
+
+                    if (ModelState.IsValid)
+                    {
+                        db.tblMETADataFields.Add(model);
+                        db.SaveChanges();
+                        return RedirectToAction("index");
+                    }
+                    else
+                        return View(model);
                      
+                }
             }
             catch(Exception exp)
             {
@@ -148,10 +156,12 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
         public ActionResult Edit(string Id)
         {
-            FIFTHDBEntities db = new FIFTHDBEntities();
-            tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == Id);
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == Id);
 
-            return View(dataField);
+                return View(dataField);
+            }
         }
 
         //
@@ -162,25 +172,27 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             try
             {
-                FIFTHDBEntities db = new FIFTHDBEntities();
-                JALVIVIKEntities jalvivikEntity = new JALVIVIKEntities();
-                SC03_User userProfile = jalvivikEntity.SC03_User.FirstOrDefault(m => m.SC03_UserName.ToLower() == User.Identity.Name.ToLower());
-                tblMETADataField obj = db.tblMETADataFields.Where(m => m.SysId == model.SysId).First();
-                model.CreatedDateTime = obj.CreatedDateTime;
-                model.CreatedQuoteSysId = obj.CreatedQuoteSysId;
-                model.LastModifiedDateTime = DateTime.Now;
-                model.LastModifiedQuoteSysId = userProfile.SC03_UserId.ToString();
-
-                if (ModelState.IsValid)
+                using (FIFTHDBEntities db = new FIFTHDBEntities())
+                using (JALVIVIKEntities jalvivikEntity = new JALVIVIKEntities())
                 {
-                    db.Entry(obj).CurrentValues.SetValues(model);
-             
-                    db.SaveChanges();
-                    return RedirectToAction("Details",new { Id = model.SysId });
-                }
-                else
-                    return View(model);
+                    SC03_User userProfile = jalvivikEntity.SC03_User.FirstOrDefault(m => m.SC03_UserName.ToLower() == User.Identity.Name.ToLower());
+                    tblMETADataField obj = db.tblMETADataFields.Where(m => m.SysId == model.SysId).First();
+                    model.CreatedDateTime = obj.CreatedDateTime;
+                    model.CreatedQuoteSysId = obj.CreatedQuoteSysId;
+                    model.LastModifiedDateTime = DateTime.Now;
+                    model.LastModifiedQuoteSysId = userProfile.SC03_UserId.ToString();
 
+                    if (ModelState.IsValid)
+                    {
+                        db.Entry(obj).CurrentValues.SetValues(model);
+             
+                        db.SaveChanges();
+                        return RedirectToAction("Details",new { Id = model.SysId });
+                    }
+                    else
+                        return View(model);
+
+                }
             }
             catch(Exception exp)
             {
@@ -200,10 +212,12 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
         public ActionResult Delete(string id)
         {
-            FIFTHDBEntities db = new FIFTHDBEntities();
-            tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == id);
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == id);
 
-            return View(dataField);
+                return View(dataField);
+            }
         }
 
         //
@@ -214,11 +228,13 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
         {
             try
             {
-                FIFTHDBEntities db = new FIFTHDBEntities();
-                tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == id);
-                db.tblMETADataFields.Remove(dataField);
-                db.SaveChanges();
-                return RedirectToAction("Index");
+                using (FIFTHDBEntities db = new FIFTHDBEntities())
+                {
+                    tblMETADataField dataField = db.tblMETADataFields.FirstOrDefault(m => m.SysId == id);
+                    db.tblMETADataFields.Remove(dataField);
+                    db.SaveChanges();
+                    return RedirectToAction("Index");
+                }
             }
             catch
             {
@@ -228,16 +244,18 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
         public JsonResult CheckExists(string Title, string SysId)
         {
-            FIFTHDBEntities db = new FIFTHDBEntities();
-            tblMETADataField obj = db.tblMETADataFields.FirstOrDefault(m => m.Title == Title.Trim().ToUpper() && m.SysId != SysId);
+            using (FIFTHDBEntities db = new FIFTHDBEntities())
+            {
+                tblMETADataField obj = db.tblMETADataFields.FirstOrDefault(m => m.Title == Title.Trim().ToUpper() && m.SysId != SysId);
 
-            if (obj != null)
-            {
-                return Json(string.Format("  '{0}' มีการใช้งานแล้ว", Title.Trim().ToUpper()), JsonRequestBehavior.AllowGet);
-            }
-            else
-            {
-                return Json(true, JsonRequestBehavior.AllowGet);
+                if (obj != null)
+                {
+                    return Json(string.Format("  '{0}' มีการใช้งานแล้ว", Title.Trim().ToUpper()), JsonRequestBehavior.AllowGet);
+                }
+                else
+                {
+                    return Json(true, JsonRequestBehavior.AllowGet);
+                }
             }
         }
     }}
