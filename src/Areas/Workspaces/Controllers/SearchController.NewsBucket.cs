@@ -56,10 +56,10 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                 Rewriter = _jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == m.NT01_ReWriteID).SC03_FullName,
                 CategoryTitle = _jalvivik.NT02_NewsType.FirstOrDefault(n => n.NT02_TypeID == m.NT02_TypeID).NT02_TypeName,
                 Publish = _jalvivik.NT08_PublicType.FirstOrDefault(n => n.NT08_PubTypeID == m.NT08_PubTypeID).NT08_PubTypeName,
-                Video = _jalvivik.VW_ZALNEVIO03_Video.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                Voice = _jalvivik.VW_ZALNEVIO05_Voice.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                Picture = _jalvivik.VW_ZALNEVIO04_Picture.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                Others = _jalvivik.VW_ZALNEVIO06_OtherFile.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false
+                Video = _jalvivik.VW_ZALNEVIO03_Video.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                Voice = _jalvivik.VW_ZALNEVIO05_Voice.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                Picture = _jalvivik.VW_ZALNEVIO04_Picture.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                Others = _jalvivik.VW_ZALNEVIO06_OtherFile.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0
             }).Where(m=> (m.Video == true || isCheckVideo == false) && (m.Picture == true || isCheckPicture == false) && (m.Voice == true || isCheckVoice == false) && (m.Others == true || isCheckOther == false)).Take(100).ToList();
 
             // Counts the capped list, so this is never more than 100.

@@ -81,10 +81,10 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                              Rewriter = _jalvivik.VW_ZALNEVIO10_User.Where(n => n.SC03_UserId == m.NT01_ReWriteID).Select(n => n.SC03_FullName).FirstOrDefault(),
                              CategoryTitle = _jalvivik.NT02_NewsType.Where(n => n.NT02_TypeID == m.NT02_TypeID).Select(n => n.NT02_TypeName).FirstOrDefault(),
                              Publish = _jalvivik.NT08_PublicType.Where(n => n.NT08_PubTypeID == m.NT08_PubTypeID).Select(n => n.NT08_PubTypeName).FirstOrDefault(),
-                             Video = (_jalvivik.VW_ZALNEVIO03_Video.Count(x => x.NewsID == m.NT01_NewsID) > 0 ? true : false),
-                             Voice = (_jalvivik.VW_ZALNEVIO05_Voice.Count(x => x.NewsID == m.NT01_NewsID) > 0 ? true : false),
-                             Picture = (_jalvivik.VW_ZALNEVIO04_Picture.Count(x => x.NewsID == m.NT01_NewsID) > 0 ? true : false),
-                             Others = (_jalvivik.VW_ZALNEVIO06_OtherFile.Count(x => x.NewsID == m.NT01_NewsID) > 0 ? true : false)
+                             Video = _jalvivik.VW_ZALNEVIO03_Video.Count(x => x.NewsID == m.NT01_NewsID) > 0,
+                             Voice = _jalvivik.VW_ZALNEVIO05_Voice.Count(x => x.NewsID == m.NT01_NewsID) > 0,
+                             Picture = _jalvivik.VW_ZALNEVIO04_Picture.Count(x => x.NewsID == m.NT01_NewsID) > 0,
+                             Others = _jalvivik.VW_ZALNEVIO06_OtherFile.Count(x => x.NewsID == m.NT01_NewsID) > 0
                          };
 
             // The media filters run after the projection but before Take, so the 100-row cap

@@ -74,15 +74,15 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                                 NewsID = m.NT01_NewsID,
                                 NewsTitle = m.NT01_NewsTitle,
                                 NewsDate = m.NT01_NewsDate,
-                                Reporter = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == (int?)m.NT01_ReporterID).SC03_FullName,
-                                Editor = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == (int?)m.NT01_EditorID).SC03_FullName,
-                                Rewriter = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == (int?)m.NT01_ReWriteID).SC03_FullName,
-                                CategoryTitle = jalvivik.NT02_NewsType.FirstOrDefault(n => n.NT02_TypeID == (int?)m.NT02_TypeID).NT02_TypeName,
+                                Reporter = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == m.NT01_ReporterID).SC03_FullName,
+                                Editor = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == m.NT01_EditorID).SC03_FullName,
+                                Rewriter = jalvivik.VW_ZALNEVIO10_User.FirstOrDefault(n => n.SC03_UserId == m.NT01_ReWriteID).SC03_FullName,
+                                CategoryTitle = jalvivik.NT02_NewsType.FirstOrDefault(n => n.NT02_TypeID == m.NT02_TypeID).NT02_TypeName,
                                 Publish = "",
-                                Video = jalvivik.VW_ZALNEVIO03_Video.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                                Voice = jalvivik.VW_ZALNEVIO05_Voice.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                                Picture = jalvivik.VW_ZALNEVIO04_Picture.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false,
-                                Others = jalvivik.VW_ZALNEVIO06_OtherFile.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0 ? true : false
+                                Video = jalvivik.VW_ZALNEVIO03_Video.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                                Voice = jalvivik.VW_ZALNEVIO05_Voice.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                                Picture = jalvivik.VW_ZALNEVIO04_Picture.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0,
+                                Others = jalvivik.VW_ZALNEVIO06_OtherFile.Where(n => n.NewsID == m.NT01_NewsID).Count() > 0
                             });
 
             // Attachment filters run on the projected flags, after the database query has been
