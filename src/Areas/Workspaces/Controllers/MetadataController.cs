@@ -53,15 +53,15 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
             try
             {
 
-                var entitiesQUANOMEX = new JALVIVIKEntities();
+                var entitiesJALVIVIK = new JALVIVIKEntities();
                 // The user is looked up by login name; if none matches, user stays null and
                 // building the new row throws, which lands in the catch below.
-                SC03_User user = entitiesQUANOMEX.SC03_User.FirstOrDefault(m => m.SC03_UserName == User.Identity.Name);
+                SC03_User user = entitiesJALVIVIK.SC03_User.FirstOrDefault(m => m.SC03_UserName == User.Identity.Name);
 
-                var entitiesFiths = new FIFTHDBEntities();
+                var entitiesFifths = new FIFTHDBEntities();
                 // Duplicate check matches media, field and keyword exactly; the news id plays no
                 // part, so the same keyword under another news id still counts as taken.
-                tblMETAMapping metadata = entitiesFiths.tblMETAMappings.FirstOrDefault(m => m.MediaId == model.MediaID && m.DataFieldId == model.DataFieldId && m.Keyword == model.Keyword);
+                tblMETAMapping metadata = entitiesFifths.tblMETAMappings.FirstOrDefault(m => m.MediaId == model.MediaID && m.DataFieldId == model.DataFieldId && m.Keyword == model.Keyword);
 
                 if (metadata == null)
                 {
@@ -86,8 +86,8 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                     // already run.
                     if (ModelState.IsValid)
                     {
-                        entitiesFiths.tblMETAMappings.Add(metadataAdd);
-                        entitiesFiths.SaveChanges();
+                        entitiesFifths.tblMETAMappings.Add(metadataAdd);
+                        entitiesFifths.SaveChanges();
                         return View("success");
                     }
                     else
@@ -118,22 +118,22 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
 
         public ActionResult Edit(string id, string NewsID,string MediaID)
         {
-            var entitiesFiths = new FIFTHDBEntities();
+            var entitiesFifths = new FIFTHDBEntities();
 
             ViewData["modelDataField"] = DataFieldList();
 
-            var metadata = entitiesFiths.tblMETAMappings.FirstOrDefault(m => m.SysId == id && m.NewsId == NewsID && m.MediaId == MediaID);
+            var metadata = entitiesFifths.tblMETAMappings.FirstOrDefault(m => m.SysId == id && m.NewsId == NewsID && m.MediaId == MediaID);
             return View(metadata);
         }
 
         public JsonResult CheckExists(string MediaID,string DataFieldID ,string Keyword)
         {
-            var entitiesFiths = new FIFTHDBEntities();
+            var entitiesFifths = new FIFTHDBEntities();
 
 
             // Backs the Remote rule on CreateNewsMetadata.Keyword; returning true passes,
             // returning a string shows it as the error text.
-            tblMETAMapping metadata = entitiesFiths.tblMETAMappings.FirstOrDefault(m => m.MediaId == MediaID && m.DataFieldId == DataFieldID && m.Keyword == Keyword);
+            tblMETAMapping metadata = entitiesFifths.tblMETAMappings.FirstOrDefault(m => m.MediaId == MediaID && m.DataFieldId == DataFieldID && m.Keyword == Keyword);
 
             if (metadata != null)
             {
