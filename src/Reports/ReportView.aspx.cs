@@ -48,7 +48,6 @@ namespace FIFTHMVC.Reports
             List<ReportParameter> WReportParameters = new List<ReportParameter>(); // รวม Parameters ที่ต้องส่งเข้า Report
 
             /*ใส่ค่าลง Data parameter*/
-            int WDataParamentersCount = reportData.DataParameters.Count();
             foreach (Parameter P in reportData.DataParameters)
             {
                 // Each value is passed with visible set to false, so the viewer shows no prompt

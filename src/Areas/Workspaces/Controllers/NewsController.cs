@@ -235,11 +235,11 @@ namespace FIFTHMVC.Areas.Workspaces.Controllers
                 // e.g. "Somchai Somchai" becomes "Somchai".
                 if (data.SC03_FName == data.SC03_LName)
                 {
-                    return Content("" + data.SC03_FName + "", "text/plain");
+                    return Content(data.SC03_FName, "text/plain");
                 }
                 else
                 {
-                    return Content("" + data.SC03_FName + " " + data.SC03_LName + "", "text/plain");
+                    return Content(data.SC03_FName + " " + data.SC03_LName, "text/plain");
                 }
             }
             else
