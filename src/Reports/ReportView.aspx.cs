@@ -2,7 +2,6 @@ using Microsoft.Reporting.WebForms;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Linq;
 using System.Web.UI.WebControls;
 
 namespace FIFTHMVC.Reports
